@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DeputyTranslationMod;
 using Xunit;
 
 namespace DeputyTranslationMod.Tests
