@@ -72,9 +72,7 @@ namespace DeputyTranslationMod
 
             // skullbreaker
             R2API.LanguageAPI.Add(prefix + "SPECIAL_SKULLBREAKER_NAME", "Звёздное столкновение", "RU");
-            // The format string is assembled by concatenation before string.Format runs, so the
-            // {0} placeholder must stay in its first part.
-            R2API.LanguageAPI.Add(prefix + "SPECIAL_SKULLBREAKER_DESCRIPTION", "<style=cIsUtility>Пробивание</style>. Делегат совершает <style=cIsUtility>рывок</style> вперёд и отскакивает от врага, нанося ему " + string.Format("<style=cIsDamage>{0}% урона</style>. <style=cIsUtility>Убийства обнуляют перезарядку вашего " + "вспомогательного навыка</style>.", Skillstates.Deputy.CometDash.damageCoefficient * 100f), "RU");
+            R2API.LanguageAPI.Add(prefix + "SPECIAL_SKULLBREAKER_DESCRIPTION", "<style=cIsUtility>Пробивание</style>. Делегат совершает <style=cIsUtility>рывок</style> вперёд и отскакивает от врага, нанося ему " + string.Format("<style=cIsDamage>{0}% урона</style>. <style=cIsUtility>Убийства обнуляют перезарядку вашего вспомогательного навыка</style>.", Skillstates.Deputy.CometDash.damageCoefficient * 100f), "RU");
 
             // bullet heaven
             R2API.LanguageAPI.Add(prefix + "SPECIAL_BULLETHEAVEN_NAME", "Пулевой рай", "RU");
