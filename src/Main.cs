@@ -18,8 +18,8 @@ namespace DeputyTranslationMod
         public const string PluginVersion = "1.0.2";
         public void Awake()
         {
-            // Gives "BOG_DEPUTY_BODY_", the key prefix shared by all of the character's tokens.
-            string prefix = "BOG" + "_DEPUTY_BODY_";
+            // The key prefix shared by all of the character's tokens.
+            string prefix = "BOG_DEPUTY_BODY_";
             // This note stays in English and is appended to the end of the Russian description.
             string modNotesForParagraph2 = "<style=cShrine>Modder's Note:</style> <style=cUserSetting>Thank you for showing interest in <color=#e1c100>The Deputy</color>! For feedback and bug reports, please contact <style=cIsUtility>Sheriff#0000</style> on Discord.</style>";
             string description = "Делегат - агрессивная лихачка, восстанавлиющая справедливость на поле битвы с помощью парных револьверов и смертоносных ударов ногами." +
